@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class CamSmoothFollow : MonoBehaviour {
+	public Transform target;
+
+	public float distance;
+
+	public float height;
+}
