@@ -16,8 +16,8 @@ public class cameraControl : MonoBehaviour {
 	public int camID;
 
 	public cameraControl() {
-		this.camDistance = new float[] { (float)10, (float)2, (float)10 };
-		this.camHeight = new float[] { (float)5, (float)15, (float)5 };
+		this.camDistance = new float[] { 10, 2, 10 };
+		this.camHeight = new float[] { 5, 15, 5 };
 	}
 
 	public virtual void Start() {
@@ -51,8 +51,8 @@ public class cameraControl : MonoBehaviour {
 
 	public virtual void rotateCamera() {
 		// One degree about Y per call.
-		this.com.Rotate(new Vector3((float)0, (float)1, (float)0));
-		this.backCam.Rotate(new Vector3((float)0, (float)1, (float)0));
+		this.com.Rotate(new Vector3(0, 1, 0));
+		this.backCam.Rotate(new Vector3(0, 1, 0));
 	}
 
 	public virtual void cameraButtonClick() {
